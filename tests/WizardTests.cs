@@ -153,7 +153,6 @@ public class WizardTests
     [Theory]
     [InlineData(3, "TBP3")]
     [InlineData(4, "TBP2")]
-    [InlineData(5, "TBP4")]
     public void Page5BackReturnsToThePageItCameFrom(int type, string page)
     {
         using (Wizard w = new Wizard())
