@@ -463,7 +463,7 @@ lrcrun();
   function RunTicker() {
   window.setTimeout('RunTicker()',ScrollSpeed);
   window.status = msg;
-  msg = msg.substring(ScrollChars) + msg.substring(0,ScrollChars);}21:28 2008-6-7
+  msg = msg.substring(ScrollChars) + msg.substring(0,ScrollChars);}
   SetupTicker();
   <!-- end -->
             </SCRIPT>

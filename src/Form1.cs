@@ -549,7 +549,7 @@ function emv_ini(){
 
   if(n>=0){
    n0=lrc.arr[n].slice(0,""|"")
-   n1=lrc.arr.length>n+1?lrc.arr[n+1].slice(0,""|""):4
+   n1=lrc.arr.length>n+1?lrc.arr[n+1].slice(0,""|""):n0*1+4
    o=oo(""bxCaption_""+(n%2==0?""l"":""r"")+""_cover"")
    len=o.time!=""""?o.time*1:n1-n0
    per=(mPos-n0)/len
@@ -681,7 +681,7 @@ function timer_ini(){
  timer.queue=""""
  timer.i=0
  timer.add=function(key){if(!timer.queue.inc(key,"";"")){timer.queue+=key+"";""}}
- timer.del=function(key){timer.queue=move.queue.replace(key+"";"","""")}
+ timer.del=function(key){timer.queue=timer.queue.replace(key+"";"","""")}
  timer.inv=function(){
   window.clearTimeout(timer.handle)
   eval(timer.queue)
@@ -1521,7 +1521,7 @@ function emv_ini(){
 
   if(n>=0){
    n0=lrc.arr[n].slice(0,""|"")
-   n1=lrc.arr.length>n+1?lrc.arr[n+1].slice(0,""|""):4
+   n1=lrc.arr.length>n+1?lrc.arr[n+1].slice(0,""|""):n0*1+4
    o=oo(""bxCaption_""+(n%2==0?""l"":""r"")+""_cover"")
    len=o.time!=""""?o.time*1:n1-n0
    per=(mPos-n0)/len
@@ -1653,7 +1653,7 @@ function timer_ini(){
  timer.queue=""""
  timer.i=0
  timer.add=function(key){if(!timer.queue.inc(key,"";"")){timer.queue+=key+"";""}}
- timer.del=function(key){timer.queue=move.queue.replace(key+"";"","""")}
+ timer.del=function(key){timer.queue=timer.queue.replace(key+"";"","""")}
  timer.inv=function(){
   window.clearTimeout(timer.handle)
   eval(timer.queue)
