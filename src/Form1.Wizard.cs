@@ -10,8 +10,6 @@
 using System;
 using System.Windows.Forms;
 
-using 聆听音画生成器;
-
 namespace 聆听音画生成器
 {
     public partial class Form1 : Form
@@ -35,7 +33,7 @@ namespace 聆听音画生成器
             // line's measured width, and it is capped at lrcbox's width. The scroll and fade steps
             // are spaced min*10 ms apart, where min is half the smallest gap between entries in
             // tenths of a second.
-            string khk = @"<html>
+            string html = @"<html>
 <head>
 <title>★Mariah Carey bye bye★ </title>
 <STYLE>
@@ -480,7 +478,7 @@ document.onmousedown=click
 			// The literal stops before the closing tags, so "</body></html>" is appended with bare
 			// carriage returns before saving. Nothing in the text comes from the form's fields, so
 			// every save produces the same page.
-			MySaving(khk);
+			MySaving(html);
         }
         
         /// <summary>
@@ -492,7 +490,7 @@ document.onmousedown=click
         {
 			// The meta tag declares gb2312, but the bytes actually written depend on how MySaving
 			// encodes the string.
-			string khk = @"<!DOCTYPE html PUBLIC ""-//W3C//DTD XHTML 1.0 Transitional//EN"" ""http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd"">
+			string html = @"<!DOCTYPE html PUBLIC ""-//W3C//DTD XHTML 1.0 Transitional//EN"" ""http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd"">
 <html xmlns=""http://www.w3.org/1999/xhtml"">
 <head>
 <meta http-equiv=""Content-Type"" content=""text/html; charset=gb2312"" />
@@ -524,7 +522,7 @@ document.onmousedown=click
 </body>
 </html>
 ";
-			MySaving(khk);
+			MySaving(html);
         }
         
         /// <summary>
@@ -533,7 +531,7 @@ document.onmousedown=click
         /// </summary>
         void BTNCK06_Click(object sender, EventArgs e)
         {
-			string khk = @"<!DOCTYPE html PUBLIC ""-//W3C//DTD XHTML 1.0 Transitional//EN"" ""http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd"">
+			string html = @"<!DOCTYPE html PUBLIC ""-//W3C//DTD XHTML 1.0 Transitional//EN"" ""http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd"">
 <html xmlns=""http://www.w3.org/1999/xhtml"">
 <head>
 <meta http-equiv=""Content-Type"" content=""text/html; charset=gb2312"" />
@@ -573,7 +571,7 @@ document.onmousedown=click
 </body>
 </html>
 ";
-			MySaving(khk);
+			MySaving(html);
         }
         
         /// <summary>

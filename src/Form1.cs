@@ -964,8 +964,7 @@ lrcrun();
         /// </summary>
         private void BTNCK03_Click(object sender, EventArgs e)
         {
-            string html;
-            html = @"<HTML><HEAD><TITLE>蓝色夏威夷-NJ:晓晓</TITLE>
+            string html = @"<HTML><HEAD><TITLE>蓝色夏威夷-NJ:晓晓</TITLE>
 <body bgcolor=""#D6A280"" leftmargin=""0"" topmargin=""0"" marginwidth=""0"" marginheight=""0"">
 <!DOCTYPE HTML PUBLIC ""-//W3C//DTD HTML 4.0 Transitional//EN"">
 <HTML>                      
